@@ -1,0 +1,9 @@
+/// <summary>
+/// User gender targeting option; UNKNOWN is value zero, the default.
+/// </summary>
+public enum AdGender
+{
+	UNKNOWN,
+	MALE,
+	FEMALE,
+}
