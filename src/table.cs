@@ -1,0 +1,4 @@
+public class table
+{
+	public static int playersCount;
+}
